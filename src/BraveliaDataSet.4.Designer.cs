@@ -6,12 +6,6 @@ namespace Bravelia {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BraveliaDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class BraveliaDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -19,6 +13,205 @@ namespace Bravelia {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class Producto_Bruto_TotalDataTable : global::System.Data.TypedTableBase<Producto_Bruto_TotalRow> {
+
+            private global::System.Data.DataColumn columnid;
+            private global::System.Data.DataColumn columnDescripcion;
+            private global::System.Data.DataColumn column1;
+            private global::System.Data.DataColumn column2;
+            private global::System.Data.DataColumn column3;
+            private global::System.Data.DataColumn column4;
+            private global::System.Data.DataColumn column5;
+            private global::System.Data.DataColumn column6;
+            private global::System.Data.DataColumn column7;
+            private global::System.Data.DataColumn column8;
+            private global::System.Data.DataColumn column9;
+            private global::System.Data.DataColumn column10;
+            private global::System.Data.DataColumn column11;
+            private global::System.Data.DataColumn column12;
+            private global::System.Data.DataColumn column13;
+            private global::System.Data.DataColumn column14;
+            private global::System.Data.DataColumn column15;
+            private global::System.Data.DataColumn column16;
+            private global::System.Data.DataColumn column17;
+            private global::System.Data.DataColumn column18;
+            private global::System.Data.DataColumn column19;
+            private global::System.Data.DataColumn column20;
+            private global::System.Data.DataColumn column21;
+            private global::System.Data.DataColumn column22;
+            private global::System.Data.DataColumn column23;
+            private global::System.Data.DataColumn column24;
+            private global::System.Data.DataColumn column25;
+            private global::System.Data.DataColumn column26;
+            private global::System.Data.DataColumn column27;
+            private global::System.Data.DataColumn column28;
+            private global::System.Data.DataColumn column29;
+            private global::System.Data.DataColumn column30;
+            private global::System.Data.DataColumn column31;
+            private global::System.Data.DataColumn column32;
+            private global::System.Data.DataColumn column33;
+            private global::System.Data.DataColumn column34;
+            private global::System.Data.DataColumn column35;
+            private global::System.Data.DataColumn column36;
+            private global::System.Data.DataColumn column37;
+            private global::System.Data.DataColumn column38;
+            private global::System.Data.DataColumn column39;
+            private global::System.Data.DataColumn column40;
+            private global::System.Data.DataColumn column41;
+            private global::System.Data.DataColumn column42;
+            private global::System.Data.DataColumn column43;
+            private global::System.Data.DataColumn column44;
+            private global::System.Data.DataColumn column45;
+            private global::System.Data.DataColumn column46;
+            private global::System.Data.DataColumn column47;
+            private global::System.Data.DataColumn column48;
+            private global::System.Data.DataColumn column49;
+            private global::System.Data.DataColumn column50;
+            private global::System.Data.DataColumn column51;
+            private global::System.Data.DataColumn column52;
+            private global::System.Data.DataColumn column53;
+            private global::System.Data.DataColumn column54;
+            private global::System.Data.DataColumn column55;
+            private global::System.Data.DataColumn column56;
+            private global::System.Data.DataColumn column57;
+            private global::System.Data.DataColumn column58;
+            private global::System.Data.DataColumn column59;
+            private global::System.Data.DataColumn column60;
+            private global::System.Data.DataColumn column61;
+            private global::System.Data.DataColumn column62;
+            private global::System.Data.DataColumn column63;
+            private global::System.Data.DataColumn column64;
+            private global::System.Data.DataColumn column65;
+            private global::System.Data.DataColumn column66;
+            private global::System.Data.DataColumn column67;
+            private global::System.Data.DataColumn column68;
+            private global::System.Data.DataColumn column69;
+            private global::System.Data.DataColumn column70;
+            private global::System.Data.DataColumn column71;
+            private global::System.Data.DataColumn column72;
+            private global::System.Data.DataColumn column73;
+            private global::System.Data.DataColumn column74;
+            private global::System.Data.DataColumn column75;
+            private global::System.Data.DataColumn column76;
+            private global::System.Data.DataColumn column77;
+            private global::System.Data.DataColumn column78;
+
+            public event Producto_Bruto_TotalRowChangeEventHandler Producto_Bruto_TotalRowChanging;
+
+            public event Producto_Bruto_TotalRowChangeEventHandler Producto_Bruto_TotalRowChanged;
+
+            public event Producto_Bruto_TotalRowChangeEventHandler Producto_Bruto_TotalRowDeleting;
+
+            public event Producto_Bruto_TotalRowChangeEventHandler Producto_Bruto_TotalRowDeleted;
+
+            public Producto_Bruto_TotalDataTable() {
+                this.TableName = "Producto Bruto Total";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal Producto_Bruto_TotalDataTable(global::System.Data.DataTable table) {
+                global::Bravelia.TypedTables.CopySettings(this, table);
+            }
+
+            protected Producto_Bruto_TotalDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+                global::Bravelia.TypedTables.RestoreLimits(this, info);
+            }
+
+            public override void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+                global::Bravelia.TypedTables.WriteWithoutLimits(this, info, () => base.GetObjectData(info, context));
+            }
+
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.columnDescripcion = base.Columns["Descripcion"];
+                this.column1 = base.Columns["1"];
+                this.column2 = base.Columns["2"];
+                this.column3 = base.Columns["3"];
+                this.column4 = base.Columns["4"];
+                this.column5 = base.Columns["5"];
+                this.column6 = base.Columns["6"];
+                this.column7 = base.Columns["7"];
+                this.column8 = base.Columns["8"];
+                this.column9 = base.Columns["9"];
+                this.column10 = base.Columns["10"];
+                this.column11 = base.Columns["11"];
+                this.column12 = base.Columns["12"];
+                this.column13 = base.Columns["13"];
+                this.column14 = base.Columns["14"];
+                this.column15 = base.Columns["15"];
+                this.column16 = base.Columns["16"];
+                this.column17 = base.Columns["17"];
+                this.column18 = base.Columns["18"];
+                this.column19 = base.Columns["19"];
+                this.column20 = base.Columns["20"];
+                this.column21 = base.Columns["21"];
+                this.column22 = base.Columns["22"];
+                this.column23 = base.Columns["23"];
+                this.column24 = base.Columns["24"];
+                this.column25 = base.Columns["25"];
+                this.column26 = base.Columns["26"];
+                this.column27 = base.Columns["27"];
+                this.column28 = base.Columns["28"];
+                this.column29 = base.Columns["29"];
+                this.column30 = base.Columns["30"];
+                this.column31 = base.Columns["31"];
+                this.column32 = base.Columns["32"];
+                this.column33 = base.Columns["33"];
+                this.column34 = base.Columns["34"];
+                this.column35 = base.Columns["35"];
+                this.column36 = base.Columns["36"];
+                this.column37 = base.Columns["37"];
+                this.column38 = base.Columns["38"];
+                this.column39 = base.Columns["39"];
+                this.column40 = base.Columns["40"];
+                this.column41 = base.Columns["41"];
+                this.column42 = base.Columns["42"];
+                this.column43 = base.Columns["43"];
+                this.column44 = base.Columns["44"];
+                this.column45 = base.Columns["45"];
+                this.column46 = base.Columns["46"];
+                this.column47 = base.Columns["47"];
+                this.column48 = base.Columns["48"];
+                this.column49 = base.Columns["49"];
+                this.column50 = base.Columns["50"];
+                this.column51 = base.Columns["51"];
+                this.column52 = base.Columns["52"];
+                this.column53 = base.Columns["53"];
+                this.column54 = base.Columns["54"];
+                this.column55 = base.Columns["55"];
+                this.column56 = base.Columns["56"];
+                this.column57 = base.Columns["57"];
+                this.column58 = base.Columns["58"];
+                this.column59 = base.Columns["59"];
+                this.column60 = base.Columns["60"];
+                this.column61 = base.Columns["61"];
+                this.column62 = base.Columns["62"];
+                this.column63 = base.Columns["63"];
+                this.column64 = base.Columns["64"];
+                this.column65 = base.Columns["65"];
+                this.column66 = base.Columns["66"];
+                this.column67 = base.Columns["67"];
+                this.column68 = base.Columns["68"];
+                this.column69 = base.Columns["69"];
+                this.column70 = base.Columns["70"];
+                this.column71 = base.Columns["71"];
+                this.column72 = base.Columns["72"];
+                this.column73 = base.Columns["73"];
+                this.column74 = base.Columns["74"];
+                this.column75 = base.Columns["75"];
+                this.column76 = base.Columns["76"];
+                this.column77 = base.Columns["77"];
+                this.column78 = base.Columns["78"];
+            }
+
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                BraveliaDataSet ds = new BraveliaDataSet();
+                return global::Bravelia.TypedTables.TableType(xs, ds.Namespace, ds.GetSchemaSerializable(), "Producto_Bruto_TotalDataTable");
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {
@@ -405,6 +598,19 @@ namespace Bravelia {
                 this.Rows.Remove(row);
             }
         }
+
+        public class Producto_Bruto_TotalRow : global::System.Data.DataRow {
+            internal Producto_Bruto_TotalRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+        }
+
+        public class Producto_Bruto_TotalRowChangeEvent : global::Bravelia.TypedRowChangeEvent<Producto_Bruto_TotalRow> {
+            public Producto_Bruto_TotalRowChangeEvent(Producto_Bruto_TotalRow row, global::System.Data.DataRowAction action) : base(row, action) {
+            }
+        }
+
+        public delegate void Producto_Bruto_TotalRowChangeEventHandler(object sender, Producto_Bruto_TotalRowChangeEvent e);
+
     }
 }
 

@@ -10,7 +10,36 @@ namespace Bravelia {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class INV_LEONTIEFDataTable : global::System.Data.TypedTableBase<INV_LEONTIEFRow> {
+
+            public INV_LEONTIEFDataTable() {
+                this.TableName = "INV_LEONTIEF";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal INV_LEONTIEFDataTable(global::System.Data.DataTable table) {
+                global::Bravelia.TypedTables.CopySettings(this, table);
+            }
+
+            protected INV_LEONTIEFDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+                global::Bravelia.TypedTables.RestoreLimits(this, info);
+            }
+
+            public override void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+                global::Bravelia.TypedTables.WriteWithoutLimits(this, info, () => base.GetObjectData(info, context));
+            }
+
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                BraveliaDataSet ds = new BraveliaDataSet();
+                return global::Bravelia.TypedTables.TableType(xs, ds.Namespace, ds.GetSchemaSerializable(), "INV_LEONTIEFDataTable");
+            }
+
             
             private global::System.Data.DataColumn columnDescripcion;
             
@@ -394,6 +423,19 @@ namespace Bravelia {
                 this.column78 = base.Columns["78"];
             }
         }
+
+        public class INV_LEONTIEFRow : global::System.Data.DataRow {
+            internal INV_LEONTIEFRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+        }
+
+        public class INV_LEONTIEFRowChangeEvent : global::Bravelia.TypedRowChangeEvent<INV_LEONTIEFRow> {
+            public INV_LEONTIEFRowChangeEvent(INV_LEONTIEFRow row, global::System.Data.DataRowAction action) : base(row, action) {
+            }
+        }
+
+        public delegate void INV_LEONTIEFRowChangeEventHandler(object sender, INV_LEONTIEFRowChangeEvent e);
+
     }
 }
 

@@ -4,6 +4,37 @@ namespace Bravelia {
 
         public partial class COEFICIENTESDataTable : global::System.Data.TypedTableBase<COEFICIENTESRow> {
 
+            public event COEFICIENTESRowChangeEventHandler COEFICIENTESRowChanging;
+
+            public event COEFICIENTESRowChangeEventHandler COEFICIENTESRowChanged;
+
+            public COEFICIENTESDataTable() {
+                this.TableName = "COEFICIENTES";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal COEFICIENTESDataTable(global::System.Data.DataTable table) {
+                global::Bravelia.TypedTables.CopySettings(this, table);
+            }
+
+            protected COEFICIENTESDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+                global::Bravelia.TypedTables.RestoreLimits(this, info);
+            }
+
+            public override void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+                global::Bravelia.TypedTables.WriteWithoutLimits(this, info, () => base.GetObjectData(info, context));
+            }
+
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                BraveliaDataSet ds = new BraveliaDataSet();
+                return global::Bravelia.TypedTables.TableType(xs, ds.Namespace, ds.GetSchemaSerializable(), "COEFICIENTESDataTable");
+            }
+
+
             private global::System.Data.DataColumn columnDescripcion;
 
             private global::System.Data.DataColumn column1;
@@ -372,5 +403,18 @@ namespace Bravelia {
                 this.column78 = base.Columns["78"];
             }
         }
+
+        public class COEFICIENTESRow : global::System.Data.DataRow {
+            internal COEFICIENTESRow(global::System.Data.DataRowBuilder rb) : base(rb) {
+            }
+        }
+
+        public class COEFICIENTESRowChangeEvent : global::Bravelia.TypedRowChangeEvent<COEFICIENTESRow> {
+            public COEFICIENTESRowChangeEvent(COEFICIENTESRow row, global::System.Data.DataRowAction action) : base(row, action) {
+            }
+        }
+
+        public delegate void COEFICIENTESRowChangeEventHandler(object sender, COEFICIENTESRowChangeEvent e);
+
     }
 }

@@ -9,6 +9,39 @@ namespace Bravelia.BraveliaDataSetImpInternacionalesTableAdapters {
         ", Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class Importaciones_InternacionalesTableAdapter : global::System.ComponentModel.Component {
+        private global::Npgsql.NpgsqlDataAdapter _adapter;
+
+        private global::Npgsql.NpgsqlConnection _connection;
+
+        protected internal global::Npgsql.NpgsqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        internal global::Npgsql.NpgsqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+
+        private void InitConnection() {
+            this._connection = new global::Npgsql.NpgsqlConnection();
+            this._connection.ConnectionString = global::Bravelia.Properties.Settings.Default.BraveliaConnectionString;
+        }
+
+        private void InitAdapter() {
+            this._adapter = new global::Npgsql.NpgsqlDataAdapter();
+            this._adapter.UpdateCommand = global::Bravelia.ImportUpdateCommand.Build("Importaciones Internacionales", "Demanda_Intermedia", "Consumo_Privado", "Consumo_Gobierno", "FBCF", "Variacion_Existencias", "EEI_FOB", "Total", "Utilizacion_Total");
+            this._adapter.UpdateCommand.Connection = this.Connection;
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
