@@ -206,7 +206,6 @@ namespace Bravelia {
                 return global::Bravelia.TypedTables.TableType(xs, ds.Namespace, ds.GetSchemaSerializable(), "MODELO_PRECIOSDataTable");
             }
 
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             private void InitClass() {

@@ -40,7 +40,6 @@ namespace Bravelia {
                 return global::Bravelia.TypedTables.TableType(xs, ds.Namespace, ds.GetSchemaSerializable(), "INV_LEONTIEFDataTable");
             }
 
-            
             private global::System.Data.DataColumn columnDescripcion;
             
             private global::System.Data.DataColumn column1;

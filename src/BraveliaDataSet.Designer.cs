@@ -34,7 +34,6 @@ namespace Bravelia {
                 return global::Bravelia.TypedTables.TableType(xs, ds.Namespace, ds.GetSchemaSerializable(), "COEFICIENTESDataTable");
             }
 
-
             private global::System.Data.DataColumn columnDescripcion;
 
             private global::System.Data.DataColumn column1;

@@ -213,7 +213,6 @@ namespace Bravelia {
                 return global::Bravelia.TypedTables.TableType(xs, ds.Namespace, ds.GetSchemaSerializable(), "W28DataTable");
             }
 
-            
             /// <summary>
             /// This builds the table's schema: the key column ID, the text column Descripcion, and
             /// the value columns "1" to "78", in that order. It then adds the key constraint and

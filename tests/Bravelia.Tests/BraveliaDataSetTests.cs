@@ -216,6 +216,31 @@ namespace Bravelia.Tests
         }
 
         [Fact]
+        public void WithoutSchemaTheRoundTripsFillTheSetsOwnTypedTables()
+        {
+            BraveliaDataSet set = Filled();
+            set.Configuracion.Columns.Remove("Clave");
+            set.Configuracion.Rows.Clear();
+            set.SchemaSerializationMode = SchemaSerializationMode.ExcludeSchema;
+            foreach (BraveliaDataSet copy in new[] { RoundTrip.XmlSerializer(set), RoundTrip.Binary(set, SerializationFormat.Xml), RoundTrip.Binary(set, SerializationFormat.Binary) })
+            {
+                Assert.Equal(11, copy.Tables.Count);
+                Assert.Same(copy.Tables["COEFICIENTES1"], copy.COEFICIENTES1);
+                Assert.Equal("Copia", copy.COEFICIENTES1.FindByID(8)["Descripcion"]);
+                Assert.Equal(39.0, copy.COEFICIENTES.FindByID(7)["78"]);
+            }
+        }
+
+        [Fact]
+        public void RemovingATableClearsItsProperty()
+        {
+            BraveliaDataSet set = new BraveliaDataSet();
+            set.Tables.Remove("FLUJOS1");
+            Assert.Null(set.FLUJOS1);
+            Assert.Same(set.Tables["FLUJOS"], set.FLUJOS);
+        }
+
+        [Fact]
         public void CloneIsAnEmptyTypedCopyBoundToItsOwnTables()
         {
             BraveliaDataSet set = Filled();

@@ -192,6 +192,22 @@ namespace Bravelia.Tests
         }
 
         [Fact]
+        public void WithoutSchemaTheRoundTripsFillTheSetsOwnTypedTables()
+        {
+            BraveliaDataSetImpInternacionales internacionales = FilledInternacionales();
+            internacionales.SchemaSerializationMode = SchemaSerializationMode.ExcludeSchema;
+            BraveliaDataSetImpInterregionales interregionales = FilledInterregionales();
+            interregionales.SchemaSerializationMode = SchemaSerializationMode.ExcludeSchema;
+            foreach (SerializationFormat format in new[] { SerializationFormat.Xml, SerializationFormat.Binary })
+            {
+                AssertHoldsFilledRows(RoundTrip.Binary(internacionales, format));
+                AssertHoldsFilledRows(RoundTrip.Binary(interregionales, format));
+            }
+            AssertHoldsFilledRows(RoundTrip.XmlSerializer(internacionales));
+            AssertHoldsFilledRows(RoundTrip.XmlSerializer(interregionales));
+        }
+
+        [Fact]
         public void CloneIsAnEmptyTypedCopyBoundToItsOwnTables()
         {
             BraveliaDataSetImpInternacionales copy = (BraveliaDataSetImpInternacionales)FilledInternacionales().Clone();
