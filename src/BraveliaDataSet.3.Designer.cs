@@ -5,7 +5,6 @@ namespace Bravelia {
     
     public partial class BraveliaDataSet : global::System.Data.DataSet {
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class MODELO_PRECIOSDataTable : global::System.Data.TypedTableBase<MODELO_PRECIOSRow> {
 
             private global::System.Data.DataColumn columnID;
@@ -199,11 +198,6 @@ namespace Bravelia {
                 this.column76 = base.Columns["76"];
                 this.column77 = base.Columns["77"];
                 this.column78 = base.Columns["78"];
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                BraveliaDataSet ds = new BraveliaDataSet();
-                return global::Bravelia.TypedTables.TableType(xs, ds.Namespace, ds.GetSchemaSerializable(), "MODELO_PRECIOSDataTable");
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

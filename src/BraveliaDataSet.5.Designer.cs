@@ -11,7 +11,6 @@ namespace Bravelia {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class INV_LEONTIEFDataTable : global::System.Data.TypedTableBase<INV_LEONTIEFRow> {
 
             public INV_LEONTIEFDataTable() {
@@ -33,11 +32,6 @@ namespace Bravelia {
 
             public override void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
                 global::Bravelia.TypedTables.WriteWithoutLimits(this, info, () => base.GetObjectData(info, context));
-            }
-
-            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
-                BraveliaDataSet ds = new BraveliaDataSet();
-                return global::Bravelia.TypedTables.TableType(xs, ds.Namespace, ds.GetSchemaSerializable(), "INV_LEONTIEFDataTable");
             }
 
             private global::System.Data.DataColumn columnDescripcion;
