@@ -612,7 +612,7 @@ namespace Bravelia {
                 // an edit on it ends. ID must therefore be set before the row joins the table.
                 this.columnID.AllowDBNull = false;
                 // Together with the key above, every current row has a distinct ID. Deleted rows
-                // still count until AcceptChanges removes them.
+                // do not count: a new row may take the ID of a row deleted before AcceptChanges.
                 this.columnID.Unique = true;
                 // Descripcion allows at most 255 characters. Assigning a longer string throws
                 // ArgumentException; the value is not truncated. Null stays allowed.
