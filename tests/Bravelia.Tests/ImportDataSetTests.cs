@@ -7,7 +7,7 @@ namespace Bravelia.Tests
 {
     public class ImportDataSetTests
     {
-        private static readonly string[] Sectors = new[] { "ID", "Descripcion" }.Concat(Enumerable.Range(1, 78).Select(s => s.ToString())).ToArray();
+        private static readonly string[] IDDescripcionAndSectors = new[] { "ID", "Descripcion" }.Concat(Enumerable.Range(1, 78).Select(s => s.ToString())).ToArray();
 
         private static string[] Columns(DataTable table)
         {
@@ -24,8 +24,8 @@ namespace Bravelia.Tests
         }
 
         /// <summary>
-        /// Adds a row of the given ID through the table's typed NewXRow, with Descripcion and
-        /// sector "78" set, and returns it.
+        /// Adds a row of the given ID, made by the table's NewRow (a typed row), with Descripcion
+        /// and sector "78" set, and returns it.
         /// </summary>
         private static DataRow AddRow(DataTable table, double id)
         {
@@ -89,15 +89,15 @@ namespace Bravelia.Tests
                 Assert.Equal(new[] { table.Value.Columns["ID"] }, table.Value.PrimaryKey);
             }
             string[] totals = { "Consumo_Privado", "Consumo_Gobierno", "FBCF", "Variacion_Existencias", "EEI_FOB", "Total", "Demanda_Intermedia", "Utilizacion_Total" };
-            Assert.Equal(Sectors.Concat(totals), Columns(internacionales.Importaciones_Internacionales));
-            Assert.Equal(Sectors, Columns(internacionales.W28));
-            Assert.Equal(Sectors, Columns(internacionales.L28));
-            Assert.Equal(Sectors, Columns(internacionales.VA28));
+            Assert.Equal(IDDescripcionAndSectors.Concat(totals), Columns(internacionales.Importaciones_Internacionales));
+            Assert.Equal(IDDescripcionAndSectors, Columns(internacionales.W28));
+            Assert.Equal(IDDescripcionAndSectors, Columns(internacionales.L28));
+            Assert.Equal(IDDescripcionAndSectors, Columns(internacionales.VA28));
 
             BraveliaDataSetImpInterregionales interregionales = new BraveliaDataSetImpInterregionales();
             Assert.Same(interregionales.Tables.Cast<DataTable>().Single(), interregionales.Importaciones_Interregionales);
             Assert.Equal("Importaciones Interregionales", interregionales.Importaciones_Interregionales.TableName);
-            Assert.Equal(Sectors.Concat(totals.Where(t => t != "EEI_FOB")), Columns(interregionales.Importaciones_Interregionales));
+            Assert.Equal(IDDescripcionAndSectors.Concat(totals.Where(t => t != "EEI_FOB")), Columns(interregionales.Importaciones_Interregionales));
         }
 
         [Fact]
